@@ -12,6 +12,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
+using ShamsiDate;
 #endregion
 public partial class AdminProducts : System.Web.UI.Page {
     string str = System.Configuration.ConfigurationManager.ConnectionStrings[1].ConnectionString;

@@ -15,12 +15,12 @@ public partial class _Default : System.Web.UI.Page
     }
     protected void LinkButton3_Click(object sender, EventArgs e)
     {
-        Response.Redirect("Cart.aspx");
+        Response.Redirect("Basket.aspx");
     }
     protected void GridView2_SelectedIndexChanged(object sender, EventArgs e)
     {
         GridViewRow gvr = GridView2.SelectedRow;
-        string pc = gvr.Cells[0].Text;
+        string pc = GridView2.DataKeys[gvr.RowIndex].Value.ToString();
         TextBox t1 = (TextBox)gvr.FindControl("TextBox2");
         // Only a LoginState of exactly 1 counts as logged in; a missing session value converts to
         // 0 and goes to the login page.
@@ -62,7 +62,7 @@ public partial class _Default : System.Web.UI.Page
                 SqlDataSource1.UpdateParameters.Clear();
                 SqlDataSource1.UpdateParameters.Add("fNumRequest", TypeCode.Int32, teadad.ToString());
                 SqlDataSource1.UpdateParameters.Add("fPrice", TypeCode.Int32, tprice.ToString());
-                SqlDataSource1.UpdateParameters.Add("fBasket", TypeCode.Int32, Convert.ToInt32(Session["LoginName"]).ToString());
+                SqlDataSource1.UpdateParameters.Add("fBasket", TypeCode.Int32, Convert.ToInt32(Session["fCodeUser"]).ToString());
                 SqlDataSource1.UpdateParameters.Add("fProdCode", pc);
                 SqlDataSource1.UpdateParameters.Add("fMemberloginname", Session["LoginName"].ToString());
                 SqlDataSource1.UpdateCommand = "update tProdOrder set fState =1, fNumRequest =@fNumRequest,fPrice=@fPrice, fBasket=@fBasket where fProdCode =@fProdCode and fMemberloginname=@fMemberloginname";
@@ -75,13 +75,15 @@ public partial class _Default : System.Web.UI.Page
                 SqlDataSource1.InsertParameters.Add("fProdCode", pc);
                 SqlDataSource1.InsertParameters.Add("fNumRequest", TypeCode.Int32, count.ToString());
                 SqlDataSource1.InsertParameters.Add("fPrice", TypeCode.Int32, (fiyat * count).ToString());
-                SqlDataSource1.InsertParameters.Add("fBasket", TypeCode.Int32, Convert.ToInt32(Session["LoginName"]).ToString());
+                SqlDataSource1.InsertParameters.Add("fBasket", TypeCode.Int32, Convert.ToInt32(Session["fCodeUser"]).ToString());
                 // The new order line gets a fresh newid() key and starts with fState 0; the update
                 // branch sets fState to 1.
                 SqlDataSource1.InsertCommand = "insert into tProdOrder (fCodeOrder,fMemberloginname,fProdCode,fNumRequest,fPrice,fCountTax,fPrintInVoice,fPrintBarBarged,fState,fBasket) values ( newid(),@fMemberloginname,@fProdCode,@fNumRequest,@fPrice,1,0,1,0,@fBasket)";
                 SqlDataSource1.Insert();
 
             }
+            SqlDataSource1.SelectParameters.Clear();
+            SqlDataSource1.SelectCommand = "SELECT * FROM [tGroups] ORDER BY [fName]";
             lbOk.Visible = true;
             lbOk.Text = "این نوع کالا به سبد خرید شما افزوده شد";
             Label7.Visible = true;
@@ -98,6 +100,6 @@ public partial class _Default : System.Web.UI.Page
     }
     protected void Label7_Click(object sender, EventArgs e)
     {
-        Response.Redirect("Cart.aspx");
+        Response.Redirect("Basket.aspx");
     }
 }

@@ -59,7 +59,7 @@ public partial class Search : System.Web.UI.Page
     }
     protected void LinkButton3_Click(object sender, EventArgs e)
     {
-        Response.Redirect("ShowBasket.aspx");
+        Response.Redirect("Basket.aspx");
     }
     protected void GridView2_SelectedIndexChanged(object sender, EventArgs e)
     {

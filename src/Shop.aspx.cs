@@ -29,6 +29,7 @@ public partial class Shop : System.Web.UI.Page
             cmd = new SqlCommand("select * from tOrder where fCodeUser=@fCodeUser", con);
             cmd.Parameters.AddWithValue("@fCodeUser", Session["fCodeUser"]);
             reader = cmd.ExecuteReader();
+            cmd = new SqlCommand();
             while (reader.Read())
             {
                 cmd.CommandText = "insert into tBasket (fCodeUser,fCodeProducts,fNumber,fSumPrice,fCodeFactor) values (@fCodeUser,@fCodeProducts,@fNumber,@fSumPrice,@fCodeFactor)";
@@ -74,10 +75,6 @@ public partial class Shop : System.Web.UI.Page
             Msg.Subject = "خرید شما از فروشگاه پروژه های دانشگاهی";
             Msg.Body = S.ToString();
             SmtpClient Mailsender = new SmtpClient();
-            Mailsender.Credentials = new System.Net.NetworkCredential("shop@onlineshop.example", "SMTP_PASSWORD");
-            Mailsender.Host = "smtp.gmail.com";
-            Mailsender.Port = 587;
-            Mailsender.EnableSsl = true;
             Mailsender.Send(Msg);
             con.Close();
         }
@@ -189,7 +186,7 @@ public partial class Shop : System.Web.UI.Page
 
     protected void LinkButton3_Click(object sender, EventArgs e)
     {
-        Response.Redirect(@"~/Buy.aspx");
+        Response.Redirect(@"~/Basket.aspx");
     }
     public long Now()
     {
@@ -198,6 +195,6 @@ public partial class Shop : System.Web.UI.Page
     }
     protected void Label7_Click(object sender, EventArgs e)
     {
-        Response.Redirect(@"~/Index.aspx");
+        Response.Redirect(@"~/Default.aspx");
     }
 }

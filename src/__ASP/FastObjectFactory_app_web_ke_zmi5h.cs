@@ -45,17 +45,11 @@ namespace __ASP {
         private static object Create_ASP_register_aspx() {
             return new ASP.register_aspx();
         }
-        private static object Create_ASP_shop_aspx() {
-            return new ASP.shop_aspx();
-        }
         private static object Create_ASP_adminlogin_aspx() {
             return new ASP.adminlogin_aspx();
         }
         private static object Create_ASP_default_aspx() {
             return new ASP.default_aspx();
-        }
-        private static object Create_ASP_search_aspx() {
-            return new ASP.search_aspx();
         }
         private static object Create_ASP_contactus_aspx() {
             return new ASP.contactus_aspx();

@@ -107,7 +107,7 @@
                 <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:DBOnlineShopConnectionString %>"
                     SelectCommand="SELECT * FROM [tGroups] ORDER BY [fName]"></asp:SqlDataSource>
                 <asp:SqlDataSource ID="SqlDataSource2" runat="server" ConnectionString="<%$ ConnectionStrings:DBOnlineShopConnectionString %>"
-                    ProviderName="<%$ ConnectionStrings:DBOnlineShopConnectionString.ProviderName %>"></asp:SqlDataSource>
+                    ProviderName="<%$ ConnectionStrings:DBOnlineShopConnectionString.ProviderName %>" OnSelecting="SqlDataSource2_Selecting"></asp:SqlDataSource>
                 &nbsp;
             </td>
             <td>

@@ -61,6 +61,11 @@ public partial class Search : System.Web.UI.Page
     {
         Response.Redirect("Basket.aspx");
     }
+    protected void SqlDataSource2_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
+    {
+        // No search has run yet: there is no query to list.
+        e.Cancel = SqlDataSource2.SelectCommand == "";
+    }
     protected void GridView2_SelectedIndexChanged(object sender, EventArgs e)
     {
         string CodeProducts = GridView2.SelectedDataKey.Value.ToString();

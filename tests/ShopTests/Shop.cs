@@ -150,7 +150,7 @@ public class Browser
     {
         Html = response.Content.ReadAsStringAsync().Result;
         Location = response.RequestMessage.RequestUri.ToString();
-        Assert.True(response.IsSuccessStatusCode, $"{Location}: {(int)response.StatusCode} {Regex.Match(Html, "<title>([^<]*)").Groups[1].Value}");
+        Assert.True(response.IsSuccessStatusCode, $"{Location}: {(int)response.StatusCode} {Regex.Match(Text, ".{0,200}Description:").Value}");
         return Html;
     }
 }

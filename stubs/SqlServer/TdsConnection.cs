@@ -206,6 +206,7 @@ public class TdsConnection(TcpClient client, Engine engine)
         }
         catch (Exception e) when (e is SqlError or SqliteException or InvalidOperationException or FormatException)
         {
+            Console.WriteLine($"error: {e.Message} in: {sql}");
             w.Error(e is SqlError error ? error.Number : e is SqliteException { SqliteErrorCode: 19 } ? 2627 : 50000, e.Message);
             w.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x02, 0, 0);
         }

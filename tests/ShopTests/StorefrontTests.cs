@@ -40,11 +40,17 @@ public class StorefrontTests(Shop shop)
         long group = shop.Group(groupName);
         long product = shop.Product(group, shop.Unique("Ream"), 500, stock: 2);
         long empty = shop.Product(group, shop.Unique("Sold"), 700, stock: 0);
+        string productName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", product);
+        var visitor = new Browser();
+        visitor.Get("Shop.aspx");
+        visitor.Event("Shop.aspx", $"GridView1${visitor.Row("GridView1", groupName)}$LinkButton1");
+        visitor.Event("Shop.aspx", $"GridView2${visitor.Row("GridView2", productName)}$LinkButton2");
+        Assert.Equal(0L, shop.Count("from tOrder where fCodeProducts = @p0", product));
+
         Browser browser = shop.SignedIn(out long user);
 
         browser.Get("Shop.aspx");
         browser.Event("Shop.aspx", $"GridView1${browser.Row("GridView1", groupName)}$LinkButton1");
-        string productName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", product);
         string Add() => browser.Event("Shop.aspx", $"GridView2${browser.Row("GridView2", productName)}$LinkButton2");
         Add();
         Assert.Contains("کالای مورد نظر شما به سبد خرید افزوده شد", browser.Html);

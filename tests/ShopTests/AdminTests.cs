@@ -65,8 +65,8 @@ public class AdminTests(Shop shop)
         browser.Post("AdminProducts.aspx", ("btnDelete", "حذف"));
         Assert.Equal(0L, shop.Count("from tProducts where fName = @p0", name));
 
-        long other = shop.Product(group, shop.Unique("Rake"), 100);
-        string otherName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", other);
+        string otherName = shop.Unique("Rake");
+        long other = shop.Product(group, otherName, 100);
         browser.Get("AdminProducts.aspx");
         string delete = $"dg$ctl{browser.DataRow("dg", otherName) + 2:00}$ctl01";
         browser.Post("AdminProducts.aspx", (delete + ".x", "1"), (delete + ".y", "1"));

@@ -9,8 +9,8 @@ public class StorefrontTests(Shop shop)
     public void DefaultAddsAQuantityToTheSignedInUsersOrder()
     {
         string groupName = shop.Unique("Tools");
-        long product = shop.Product(shop.Group(groupName), shop.Unique("Hammer"), 1200);
-        string productName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", product);
+        string productName = shop.Unique("Hammer");
+        long product = shop.Product(shop.Group(groupName), productName, 1200);
 
         var visitor = new Browser();
         visitor.Get("Default.aspx");
@@ -38,9 +38,9 @@ public class StorefrontTests(Shop shop)
     {
         string groupName = shop.Unique("Paper");
         long group = shop.Group(groupName);
-        long product = shop.Product(group, shop.Unique("Ream"), 500, stock: 2);
-        long empty = shop.Product(group, shop.Unique("Sold"), 700, stock: 0);
-        string productName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", product);
+        string productName = shop.Unique("Ream"), emptyName = shop.Unique("Sold");
+        long product = shop.Product(group, productName, 500, stock: 2);
+        long empty = shop.Product(group, emptyName, 700, stock: 0);
         var visitor = new Browser();
         visitor.Get("Shop.aspx");
         visitor.Event("Shop.aspx", $"GridView1${visitor.Row("GridView1", groupName)}$LinkButton1");
@@ -62,7 +62,6 @@ public class StorefrontTests(Shop shop)
 
         browser.Get("Shop.aspx");
         browser.Event("Shop.aspx", $"GridView1${browser.Row("GridView1", groupName)}$LinkButton1");
-        string emptyName = (string)shop.Scalar("select fName from tProducts where fCodeProducts = @p0", empty);
         browser.Event("Shop.aspx", $"GridView2${browser.Row("GridView2", emptyName)}$LinkButton2");
         Assert.Contains("متاسفانه این کالا در حال حاضر در انبار موجود نمی باشد", browser.Html);
         Assert.Contains("ادامه خرید", browser.Html);

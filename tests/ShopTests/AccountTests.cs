@@ -16,8 +16,16 @@ public class AccountTests(Shop shop)
             ("Register.aspx", "btnInser"), ("AdminLogin.aspx", "btnLogin"), ("FinishRegister.aspx", "form1"), ("AdminGroup.aspx", "btnInsert"),
             ("AdminProducts.aspx", "btnInsert"), ("AdminManageSells.aspx", "btnSearch"), ("AdminManageUsers.aspx", "form1"),
         ];
+        string[] store = ["Default", "Shop", "Search", "CompairPrice", "Basket", "Login", "Register", "AboutUs", "ContactUs"];
+        string[] admin = ["AdminGroup", "AdminProducts", "AdminManageSells", "AdminManageUsers"];
         foreach (var (page, control) in pages)
-            Assert.Contains(control, browser.Get(page));
+        {
+            string html = browser.Get(page);
+            Assert.Contains(control, html);
+            Assert.Contains("charset=utf-8", html);
+            foreach (string link in admin.Contains(page.Replace(".aspx", "")) ? admin : store)
+                Assert.Contains($"<a href=\"{link}.aspx\">", html);
+        }
         Assert.Contains("با تشکر", browser.Get("Tanx.aspx"));
     }
 

@@ -32,7 +32,11 @@ public class Shop : IDisposable
         using var http = new HttpClient();
         for (var watch = Stopwatch.StartNew(); ; Thread.Sleep(1000))
         {
-            Assert.False(process.HasExited || watch.Elapsed > TimeSpan.FromMinutes(5), "the shop did not start; its logs are in " + Run);
+            if (process.HasExited || watch.Elapsed > TimeSpan.FromMinutes(5))
+            {
+                Dispose();
+                Assert.Fail("the shop did not start; its logs are in " + Run);
+            }
             try
             {
                 if (http.GetAsync(Url + "AboutUs.aspx").Result.IsSuccessStatusCode && File.Exists(Database))

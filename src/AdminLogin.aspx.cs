@@ -14,7 +14,7 @@ public partial class AdminLogin : System.Web.UI.Page
     }
     protected void btnLogin_Click(object sender, EventArgs e)
     {
-        if (txtUserName.Text.Trim() == "admin" && txtPass.Text.Trim() == "admin")
+        if (txtUserName.Text.Trim() == System.Configuration.ConfigurationManager.AppSettings["AdminUserName"] && txtPass.Text.Trim() == System.Configuration.ConfigurationManager.AppSettings["AdminPassword"])
         {
             Response.Redirect("AdminManageSells.aspx");
         }

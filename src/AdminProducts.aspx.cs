@@ -39,8 +39,11 @@ public partial class AdminProducts : System.Web.UI.Page {
     string PicUrl;
     protected void btnInsert_Click(object sender, EventArgs e) 
     {
-        if (FileUpload1.HasFile)
-            FileUpload1.SaveAs(Server.MapPath("~/Uploads/AdPics/") + FileUpload1.FileName);
+        string ext = System.IO.Path.GetExtension(FileUpload1.FileName).ToLower();
+        if (FileUpload1.HasFile && Array.IndexOf(new string[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, ext) >= 0) {
+            PicUrl = "Uploads/AdPics/" + Guid.NewGuid().ToString("N") + ext;
+            FileUpload1.SaveAs(Server.MapPath("~/" + PicUrl));
+        }
 
         SqlConnection con = new SqlConnection(str);
         con.Open();
@@ -63,7 +66,7 @@ public partial class AdminProducts : System.Web.UI.Page {
         cmd.Parameters.AddWithValue("@Name", txtName.Text);
         cmd.Parameters.AddWithValue("@Desc", txtDesc.Text);
         cmd.Parameters.AddWithValue("@Price", txtPrice.Text);
-        cmd.Parameters.AddWithValue("@Pic", "Uploads/AdPics/" + FileUpload1.FileName);
+        cmd.Parameters.AddWithValue("@Pic", PicUrl ?? "");
         cmd.Parameters.AddWithValue("@DateReg", DateValue.CurrentDate.ToString());
         cmd.ExecuteNonQuery();
         con.Close();
@@ -134,7 +137,7 @@ public partial class AdminProducts : System.Web.UI.Page {
             btnDelete.Enabled = false;
             return;
         }
-        SqlDataAdapter sda = new SqlDataAdapter("select [fName],[fDesc],[fPrice],[fCodeGroups] from tProducts where [fCodeGroups]=@CodeGroups", con);
+        SqlDataAdapter sda = new SqlDataAdapter("select [fCodeProducts],[fName],[fDesc],[fPrice],[fCodeGroups] from tProducts where [fCodeGroups]=@CodeGroups", con);
         sda.SelectCommand.Parameters.AddWithValue("@CodeGroups", ddlGroups.SelectedValue);
         DataTable dt = new DataTable();
         sda.Fill(dt);
@@ -143,6 +146,9 @@ public partial class AdminProducts : System.Web.UI.Page {
             txtDesc.Text = dt.Rows[0]["fDesc"].ToString();
             txtPrice.Text = dt.Rows[0]["fPrice"].ToString();
             ddlGroups.SelectedValue = dt.Rows[0]["fCodeGroups"].ToString();
+            foreach (GridViewRow row in dg.Rows)
+                if (dg.DataKeys[row.RowIndex].Value.ToString() == dt.Rows[0]["fCodeProducts"].ToString())
+                    dg.SelectedIndex = row.RowIndex;
         }
         con.Close();
 

@@ -71,7 +71,7 @@ public partial class Shop : System.Web.UI.Page
             R.Close();
             MailMessage Msg = new MailMessage();
             Msg.From = new MailAddress("shop@onlineshop.example");
-            Msg.To.Add("shop@onlineshop.example");
+            Msg.To.Add(Email);
             Msg.Subject = "خرید شما از فروشگاه پروژه های دانشگاهی";
             Msg.Body = S.ToString();
             SmtpClient Mailsender = new SmtpClient();
@@ -190,7 +190,7 @@ public partial class Shop : System.Web.UI.Page
     }
     public long Now()
     {
-        string Export = new string((from c in DateTime.Now.ToString("hh:mm") where char.IsDigit(c) select c).ToArray());
+        string Export = new string((from c in DateTime.Now.ToString("HH:mm") where char.IsDigit(c) select c).ToArray());
         return long.Parse(Export);
     }
     protected void Label7_Click(object sender, EventArgs e)

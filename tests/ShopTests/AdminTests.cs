@@ -36,12 +36,14 @@ public class AdminTests(Shop shop)
     {
         string groupName = shop.Unique("Garden");
         long group = shop.Group(groupName), empty = shop.Group(shop.Unique("Empty"));
-        string name = shop.Unique("Shovel"), picture = shop.Unique("shovel") + ".gif";
+        string name = shop.Unique("Shovel"), spade = shop.Unique("Spade");
         var browser = new Browser();
         browser.Get("AdminProducts.aspx");
-        browser.Post("AdminProducts.aspx", ("FileUpload1", picture, Gif), ("ddlGroups", group.ToString()), ("txtName", name), ("txtDesc", "steel"), ("txtPrice", "4200"), ("btnInsert", "ذخیره"));
-        Assert.Equal(1L, shop.Count("from tProducts where fName = @p0 and fCodeGroups = @p1 and fPrice = 4200 and fPic = @p2 and fDateReg like '14__/__/__'", name, group, "Uploads/AdPics/" + picture));
-        Assert.True(File.Exists(Path.Combine(Shop.Root, "src", "Uploads", "AdPics", picture)));
+        browser.Post("AdminProducts.aspx", ("FileUpload1", "shovel.gif", Gif), ("ddlGroups", group.ToString()), ("txtName", name), ("txtDesc", "steel"), ("txtPrice", "4200"), ("btnInsert", "ذخیره"));
+        string picture = (string)shop.Scalar("select fPic from tProducts where fName = @p0 and fCodeGroups = @p1 and fPrice = 4200 and fDateReg like '14__/__/__'", name, group);
+        browser.Post("AdminProducts.aspx", ("FileUpload1", "shovel.gif", Gif.Append((byte)0).ToArray()), ("ddlGroups", group.ToString()), ("txtName", spade), ("txtDesc", "iron"), ("txtPrice", "4300"), ("btnInsert", "ذخیره"));
+        Assert.StartsWith("Uploads/AdPics/", picture);
+        Assert.Equal(Gif, File.ReadAllBytes(Path.Combine(Shop.Root, "src", picture)));
 
         var buyer = new Browser();
         foreach (string page in new[] { "Default.aspx", "Shop.aspx" })
@@ -49,21 +51,24 @@ public class AdminTests(Shop shop)
             buyer.Get(page);
             buyer.Event(page, $"GridView1${buyer.Row("GridView1", groupName)}$LinkButton1");
             Assert.Contains(name, buyer.Html);
-            Assert.Contains("Uploads/AdPics/" + picture, buyer.Html);
+            Assert.Contains(picture, buyer.Html);
         }
-        buyer.Get("Uploads/AdPics/" + picture);
+        buyer.Get(picture);
 
         browser.Post("AdminProducts.aspx", ("ddlGroups", empty.ToString()), ("btnShow", "نمایش"));
         Assert.Matches("name=\"[^\"]*btnDelete\"[^>]*disabled", browser.Html);
         Assert.DoesNotMatch("name=\"[^\"]*btnInsert\"[^>]*disabled", browser.Html);
         browser.Post("AdminProducts.aspx", ("ddlGroups", group.ToString()), ("btnShow", "نمایش"));
         Assert.Contains($"value=\"{name}\"", browser.Html);
-
-        string select = $"dg$ctl{browser.DataRow("dg", name) + 2:00}$ctl00";
-        browser.Post("AdminProducts.aspx", (select + ".x", "1"), (select + ".y", "1"));
-        Assert.Contains("value=\"4200\"", browser.Html);
         browser.Post("AdminProducts.aspx", ("btnDelete", "حذف"));
         Assert.Equal(0L, shop.Count("from tProducts where fName = @p0", name));
+        Assert.Equal(1L, shop.Count("from tProducts where fName = @p0", spade));
+
+        string select = $"dg$ctl{browser.DataRow("dg", spade) + 2:00}$ctl00";
+        browser.Post("AdminProducts.aspx", (select + ".x", "1"), (select + ".y", "1"));
+        Assert.Contains("value=\"4300\"", browser.Html);
+        browser.Post("AdminProducts.aspx", ("btnDelete", "حذف"));
+        Assert.Equal(0L, shop.Count("from tProducts where fName = @p0", spade));
 
         string otherName = shop.Unique("Rake");
         long other = shop.Product(group, otherName, 100);

@@ -128,7 +128,7 @@ public class StorefrontTests(Shop shop)
         Assert.Equal(3L, shop.Scalar("select fMojoodi from tProducts where fCodeProducts = @p0", kept));
         Assert.Equal(0L, shop.Count("from tOrder where fCodeUser = @p0", user));
         string mail = Path.Combine(shop.Run, "mail", "new");
-        Assert.Contains(Directory.GetFiles(mail), file => System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(
+        Assert.Contains(Directory.GetFiles(mail), file => File.ReadAllText(file).Contains("\nTo: sara@example.com") && System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(
             string.Concat(File.ReadAllText(file).Split("\n\n", 2)[1].Split('\n')))).Contains("فاکتور: " + factor + "<"));
     }
 

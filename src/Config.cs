@@ -10,17 +10,3 @@ public static class Config
         get { return ConfigurationManager.ConnectionStrings["DBOnlineShopConnectionString"].ConnectionString; }
     }
 }
-
-namespace ASP
-{
-    /// <summary>
-    /// The same connection string under the name Shop.aspx.cs uses.
-    /// </summary>
-    public static class STR_x0064_bQnlineShopConnString
-    {
-        public static string STR
-        {
-            get { return Config.SqlConStr; }
-        }
-    }
-}

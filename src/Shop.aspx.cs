@@ -14,7 +14,7 @@ public partial class Shop : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        SqlConnection con = new SqlConnection(ASP.STR_x0064_bQnlineShopConnString.STR);
+        SqlConnection con = new SqlConnection(Config.SqlConStr);
             
         if (Session["flag"] != null)
         {
@@ -86,7 +86,7 @@ public partial class Shop : System.Web.UI.Page
         GridView2.DataBind();
         if (Session["Group"] != null)
         {
-            SqlConnection con = new SqlConnection(ASP.STR_x0064_bQnlineShopConnString.STR);
+            SqlConnection con = new SqlConnection(Config.SqlConStr);
             con.Open();
             SqlCommand cmd = new SqlCommand("Insert Into tTop(Date,Cod)values(@Date,@Cod)", con);
             cmd.Parameters.AddWithValue("@Date", DateTime.Now.ToString());
@@ -99,7 +99,7 @@ public partial class Shop : System.Web.UI.Page
 
     protected void GridView2_SelectedIndexChanged(object sender, EventArgs e) 
     {
-        SqlConnection Con = new SqlConnection(ASP.STR_x0064_bQnlineShopConnString.STR);
+        SqlConnection Con = new SqlConnection(Config.SqlConStr);
         Con.Open();
         SqlCommand Cmd = new SqlCommand("select fName,fDesc,fPrice,fImageName,fMojoodi from tProducts where fCodeProducts=@fCodeProducts", Con);
         Cmd.Parameters.AddWithValue("@fCodeProducts", GridView2.SelectedValue);

@@ -67,7 +67,7 @@ public partial class AdminProducts : System.Web.UI.Page {
         cmd.Parameters.AddWithValue("@Desc", txtDesc.Text);
         cmd.Parameters.AddWithValue("@Price", txtPrice.Text);
         cmd.Parameters.AddWithValue("@Pic", PicUrl ?? "");
-        cmd.Parameters.AddWithValue("@DateReg", DateValue.CurrentDate.ToString());
+        cmd.Parameters.AddWithValue("@DateReg", DateValue.CurrentDate);
         cmd.ExecuteNonQuery();
         con.Close();
         this.LoadGridData();
@@ -118,11 +118,11 @@ public partial class AdminProducts : System.Web.UI.Page {
         this.LoadGridData();
         con.Close();
 
-        Response.Redirect(Request.RawUrl.ToString());
+        Response.Redirect(Request.RawUrl);
     }
 
     protected void Cancel_Click(object sender, EventArgs e){
-        Response.Redirect(Request.RawUrl.ToString());
+        Response.Redirect(Request.RawUrl);
     }
     protected void btnShow_Click(object sender, EventArgs e) {
         SqlConnection con = new SqlConnection(str);
@@ -130,7 +130,7 @@ public partial class AdminProducts : System.Web.UI.Page {
         SqlCommand cmd = new SqlCommand("select count(*) from tProducts where[fCodeGroups]=@CodeGroups", con);
         cmd.Parameters.AddWithValue("@CodeGroups", ddlGroups.SelectedValue);
 
-        int i = Convert.ToInt32(cmd.ExecuteScalar().ToString());
+        int i = Convert.ToInt32(cmd.ExecuteScalar());
         if (i == 0) {
             con.Close();
             btnInsert.Enabled = true;

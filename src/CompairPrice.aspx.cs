@@ -35,7 +35,7 @@ public partial class CompairPrice : System.Web.UI.Page
              sqlStr += " OR (fCodeProducts = @p" + codes.Count + ")";
              Session.Add("CMP", sqlStr);
          }
-         codes.Add(DropDownList1.SelectedValue.ToString());
+         codes.Add(DropDownList1.SelectedValue);
          Session["CMPCodes"] = codes;
          sqlStr = Session["cmp"].ToString();
          sqlStr += sqlStr2;

@@ -58,7 +58,7 @@ public partial class _Default : System.Web.UI.Page
                 int tprice;
                 // fPrice holds the line total for the whole quantity, e.g. 5 at 1200 each stores
                 // 6000.
-                tprice = teadad * Convert.ToInt32(fiyat);
+                tprice = teadad * fiyat;
                 SqlDataSource1.UpdateParameters.Clear();
                 SqlDataSource1.UpdateParameters.Add("fNumRequest", TypeCode.Int32, teadad.ToString());
                 SqlDataSource1.UpdateParameters.Add("fPrice", TypeCode.Int32, tprice.ToString());

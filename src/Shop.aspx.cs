@@ -73,7 +73,7 @@ public partial class Shop : System.Web.UI.Page
             Msg.From = new MailAddress("shop@onlineshop.example");
             Msg.To.Add(Email);
             Msg.Subject = "خرید شما از فروشگاه پروژه های دانشگاهی";
-            Msg.Body = S.ToString();
+            Msg.Body = S;
             SmtpClient Mailsender = new SmtpClient();
             Mailsender.Send(Msg);
             con.Close();
@@ -160,9 +160,7 @@ public partial class Shop : System.Web.UI.Page
                 }
                 LinkButton3.Visible = false;
             }
-#pragma warning disable CS0168 // The variable 'Er' is declared but never used
-            catch (Exception Er)
-#pragma warning restore CS0168 // The variable 'Er' is declared but never used
+            catch (Exception)
             {
             }
         }

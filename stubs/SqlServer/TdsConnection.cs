@@ -148,7 +148,7 @@ public class TdsConnection(TcpClient client, Engine engine)
             case 0x10: // LOGIN7: accept whoever logs in
                 packetSize = BinaryPrimitives.ReadInt32LittleEndian(message.AsSpan(8));
                 w.EnvChange(1, w.BVarChar("OnlineShop"), w.BVarChar("master"));
-                w.EnvChange(7, [5, 0x09, 0x04, 0xD0, 0x00, 0x34], [0]);
+                w.EnvChange(7, [5, .. TokenWriter.Collation], [0]);
                 w.EnvChange(4, w.BVarChar(packetSize.ToString()), w.BVarChar("4096"));
                 byte[] program = w.BVarChar("SQL Server stand-in");
                 w.Byte(0xAD).UInt16(1 + 4 + program.Length + 4).Byte(1).Bytes([0x74, 0x00, 0x00, 0x04]).Bytes(program).Bytes([16, 0, 0, 0]);

@@ -7,7 +7,7 @@ namespace SqlServerStandIn;
 
 public class TokenWriter
 {
-    static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
+    public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
     readonly MemoryStream buffer = new();
 
     public byte[] ToArray() => buffer.ToArray();
